@@ -17,8 +17,7 @@ public class Exemple {
         noeud=noeud.FirstChild;
 
         //obtient l'attribut auteur
-        XmlAttributeCollection attributs=noeud.Attributes;
-        XmlAttribute attribut=(XmlAttribute)attributs.GetNamedItem("auteur");
+        XmlAttribute attribut=(XmlAttribute)noeud.Attributes.GetNamedItem("auteur");
 
         //vérifie si l'élément attribut est différent de nul.
         if(attribut!=null) {
